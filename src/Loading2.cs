@@ -1,0 +1,17 @@
+using UnityEngine;
+using System.Collections;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Loading screen that moves straight on to "Store" after a zero-length wait.
+/// </summary>
+public class Loading2 : MonoBehaviour {
+
+	// Use this for initialization
+	IEnumerator Start () {
+
+		yield return new WaitForSeconds (0f);
+		SceneManager.LoadSceneAsync ("Store");
+		
+	}
+}
