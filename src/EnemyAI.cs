@@ -5,6 +5,141 @@ using UnityEngine.UI;
 
 public partial class EnemyAI : MonoBehaviour
 {
+    public static bool canattack;
+    public static int diedcounter;
+    public static int counterforblockhold;
+    public static int counterforcamerashake;
+    public static int counterforcamerashake1;
+    public static bool aileftorRightAbshit;
+    public static int AIhitnum;
+
+    float aiAttacknumber;
+    Animator aianimcontrol;
+    Animator playeranimcontrol;
+    GameObject Player;
+    GameObject hipoint1Player;
+    GameObject hitpont2Player;
+    int counterfprenemyattackprefab;
+    int counterfprenemyattackprefab1;
+    [SerializeField]
+    GameObject enemyAIattackprefab;
+    [SerializeField]
+    GameObject enemyAIattackprefab1;
+    [SerializeField]
+    GameObject enemyAIattackprefab2;
+    [SerializeField]
+    AudioSource enemydiedAudiosource;
+    [SerializeField]
+    AudioClip enemyaudioDied;
+    [SerializeField]
+    AudioSource enemypuncheffect;
+    [SerializeField]
+    AudioClip enemupunch;
+    // Latches: the attack sound once per attack, wingame once, losegame once per player death.
+    int counterforattacksound;
+    int counterforwin;
+    int counterforlose;
+
+    void Start()
+    {
+        aianimcontrol = gameObject.GetComponent<Animator>();
+        Player = GameObject.FindGameObjectWithTag("Player");
+        playeranimcontrol = Player.GetComponent<Animator>();
+        hipoint1Player = GameObject.Find("playerhitpoint");
+        hitpont2Player = GameObject.Find("Hitpont2");
+        // The statics keep an earlier bout's values when the scene is loaded again.
+        canattack = false;
+        diedcounter = 0;
+        counterforblockhold = 0;
+        counterforcamerashake = 0;
+        counterforcamerashake1 = 0;
+        aileftorRightAbshit = false;
+        AIhitnum = 0;
+        StartCoroutine(waitattack1());
+    }
+
+    void Update()
+    {
+        if (StartTimer.fightStart && !AiHealth.isenemydied && !PlayerHealth.isplayerdied)
+        {
+            if (canattack)
+            {
+                Enemyattack();
+            }
+            // The whole part of aiAttacknumber picks the attack state: 1 to 4, 0 for none.
+            aianimcontrol.SetInteger("aiattack", (int)aiAttacknumber);
+            // Each frame of an attack state starts one hit on the player, as the player's attack
+            // states do with Aihitwait*.
+            if (aianimcontrol.GetCurrentAnimatorStateInfo(0).IsName("L_shoulderattack"))
+            {
+                StartCoroutine(playerhit1());
+            }
+            else if (aianimcontrol.GetCurrentAnimatorStateInfo(0).IsName("chestAttack"))
+            {
+                StartCoroutine(playerhit2());
+            }
+            else if (aianimcontrol.GetCurrentAnimatorStateInfo(0).IsName("MouthAttack"))
+            {
+                StartCoroutine(playerhit3());
+            }
+            else if (aianimcontrol.GetCurrentAnimatorStateInfo(0).IsName("bellyAttack"))
+            {
+                StartCoroutine(playerhit4());
+            }
+            if (aianimcontrol.GetCurrentAnimatorStateInfo(0).IsTag("aiattack"))
+            {
+                // The first frame of an attack plays its sound and drops the block held since the
+                // player's last hits.
+                if (counterforattacksound == 0)
+                {
+                    StartCoroutine(attac1sound());
+                    counterforblockhold = 0;
+                    aianimcontrol.SetBool("blockhold", false);
+                    counterforattacksound = 1;
+                }
+                if (PlayerController.playerblockhold)
+                {
+                    Player.GetComponent<PlayerController>().isblockhit = true;
+                }
+            }
+            if (aianimcontrol.GetCurrentAnimatorStateInfo(0).IsName("Idle"))
+            {
+                counterforattacksound = 0;
+                counterfprenemyattackprefab = 0;
+                counterfprenemyattackprefab1 = 0;
+            }
+            // Frames spent taking the player's hits; from 28 on the player's attacks are blocked.
+            if (aianimcontrol.GetInteger("hitpara") != 0)
+            {
+                counterforblockhold++;
+            }
+        }
+        else
+        {
+            aianimcontrol.SetInteger("aiattack", 0);
+        }
+        if (AiHealth.isenemydied && counterforwin == 0)
+        {
+            aianimcontrol.SetBool("die", true);
+            StartCoroutine(wingame());
+            counterforwin = 1;
+        }
+        if (PlayerHealth.isplayerdied)
+        {
+            if (counterforlose == 0)
+            {
+                aianimcontrol.SetBool("finalidle", true);
+                StartCoroutine(losegame());
+                counterforlose = 1;
+            }
+        }
+        else
+        {
+            // Gamemanager.Againplay clears isplayerdied on a revive, so the next death counts again.
+            counterforlose = 0;
+        }
+    }
+
     // Funzione Enemyattack
     void Enemyattack()
     {   

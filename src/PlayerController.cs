@@ -1,8 +1,109 @@
 using UnityEngine;
 using UnityEngine.UI;
+using System.Collections;
 
 public partial class PlayerController : MonoBehaviour
 {
+	public static bool playerblockhold;
+
+	Animator animcontrolanimator;
+	Animator aianimcontrol;
+	GameObject enemy;
+	GameObject enemyhitpoint1;
+	GameObject enemyhitpoint2;
+	int counter;
+	int count;
+	int counterforcamerashake;
+	int counterforhiteffect;
+	int counterforhitsound;
+	float counterattack;
+	float timerfortruefalse;
+	bool rangechange;
+	int switchcounter;
+	int aiblockhitcounter;
+	bool isplayeridle;
+	bool isplayerattacking;
+	bool isAttack1;
+	bool isAttack2;
+	bool isplayerblock;
+	// Set by EnemyAI when its attack lands on a blocking player.
+	public bool isblockhit;
+	bool ismouthattack;
+	bool ischestattack;
+	bool isbellyattack;
+	bool isabsattack;
+	bool ispowerattack;
+	[SerializeField]
+	GameObject playerattackprefab;
+	[SerializeField]
+	AudioSource playerpuncheffect;
+	[SerializeField]
+	AudioClip playerpunch;
+
+	void Start()
+	{
+		animcontrolanimator = gameObject.GetComponent<Animator>();
+		aianimcontrol = GameObject.FindGameObjectWithTag("enemy").GetComponent<Animator>();
+		// The static keeps an earlier bout's value when the scene is loaded again.
+		playerblockhold = false;
+	}
+
+	// Touch buttons.
+	public void Attack1()
+	{
+		isAttack1 = true;
+	}
+	public void Attack2()
+	{
+		isAttack2 = true;
+	}
+	public void Block()
+	{
+		isplayerblock = true;
+	}
+	public void Unblock()
+	{
+		isplayerblock = false;
+	}
+
+	/// <summary>
+	/// The player's twin of EnemyAI.attac1sound: the hit effect once at the enemy's hit point, then
+	/// the punch sound.
+	/// </summary>
+	IEnumerator attac1sound()
+	{
+		yield return new WaitForSeconds(0.15f);
+		if (counterforhiteffect == 0)
+		{
+			GameObject preb = Instantiate(playerattackprefab);
+			preb.transform.parent = enemy.transform;
+			preb.transform.position = enemyhitpoint1.transform.position;
+			counterforhiteffect = 1;
+		}
+		yield return new WaitForSeconds(0.2f);
+		playerpuncheffect.PlayOneShot(playerpunch);
+	}
+
+	/// <summary>
+	/// The left-abs attack's hit on the computer fighter. It lands once per opened switchcounter
+	/// latch, so it takes about what the other attacks take over all the frames of their state.
+	/// </summary>
+	IEnumerator LAbsattack()
+	{
+		yield return new WaitForSeconds(0.1f);
+		yield return new WaitForSeconds(0f);
+		yield return new WaitForSeconds(0.05f);
+		AiHealth.AiHealthnum -= 0.03f;
+		// 5 is the left-abs hit and 6 the right-abs hit.
+		if (EnemyAI.aileftorRightAbshit)
+			aianimcontrol.SetInteger("hitpara", 5);
+		else
+			aianimcontrol.SetInteger("hitpara", 6);
+		yield return new WaitForSeconds(0f);
+		aianimcontrol.SetInteger("hitpara", 0);
+		switchcounter = 0;
+	}
+
 	/// <summary>
 	/// Runs once per frame. The shared steps above the fighter branches and the death check at the
 	/// end run for every player object. The per-fighter block is picked by the exact object name,
