@@ -626,10 +626,7 @@ public class Store : MonoBehaviour
 
                 break;
             case 7:
-                // This compares the Sakti unlock field with the RaktaBiz string, but
-                // confirmcharacterBUY saves the RaktaBiz unlock under its own key,
-                // characterRaktaBiz_Unlock.
-                if (storingvalue.characterSakti_Unlock == "RaktaBizUnlocked")
+                if (storingvalue.characterRaktaBiz_Unlock == "RaktaBizUnlocked")
                 {
                     upgrade_healthbutton.enabled = true;
                     upgrade_Attackbutton.enabled = true;

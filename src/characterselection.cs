@@ -220,9 +220,9 @@ using UnityEngine.SceneManagement;
                 // From here on the fighter is playable only when its unlock string matches
                 // exactly; otherwise the play button is disabled and the lock overlay shown.
                 case 6:
-                    // The comparison is case-sensitive and exact, so the stored string must match
-                    // this spelling letter for letter.
-                    if (storingvalue.characterSakti_Unlock == "SaktiUnclocked")
+                    // The comparison is case-sensitive and exact: Store.confirmcharacterBUY saves
+                    // this spelling.
+                    if (storingvalue.characterSakti_Unlock == "SaktiUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -263,9 +263,7 @@ using UnityEngine.SceneManagement;
                     }
                     break;
                 case 7:
-                    // Reads the same unlock field as case 6, so this fighter opens only when that
-                    // field holds this second value.
-                    if (storingvalue.characterSakti_Unlock == "RaktaBizUnclocked")
+                    if (storingvalue.characterRaktaBiz_Unlock == "RaktaBizUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -303,7 +301,7 @@ using UnityEngine.SceneManagement;
                     }
                     break;
                 case 8:
-                    if (storingvalue.characterNishi_Unlock == "NishiUnclocked")
+                    if (storingvalue.characterNishi_Unlock == "NishiUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -341,7 +339,7 @@ using UnityEngine.SceneManagement;
                     }
                     break;
                 case 9:
-                    if (storingvalue.characterTrikutala_Unlock == "TrikutalaUnclocked")
+                    if (storingvalue.characterTrikutala_Unlock == "TrikutalaUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -379,7 +377,7 @@ using UnityEngine.SceneManagement;
                     }
                     break;
                 case 10:
-                    if (storingvalue.characterTatoo_Unlock == "TatooUnclocked")
+                    if (storingvalue.characterTatoo_Unlock == "TatooUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -417,7 +415,7 @@ using UnityEngine.SceneManagement;
                     }
                     break;
                 case 11:
-                    if (storingvalue.characterAkahime_Unlock == "AkahimeUnclocked")
+                    if (storingvalue.characterAkahime_Unlock == "AkahimeUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);

@@ -77,6 +77,8 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : class { return components.OfType<T>().FirstOrDefault(); }
 
+        public T[] GetComponents<T>() where T : class { return components.OfType<T>().ToArray(); }
+
         public static GameObject Find(string name)
         {
             return Engine.SceneObjects().FirstOrDefault(o => o.activeInHierarchy && o.name == name);

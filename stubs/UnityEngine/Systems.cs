@@ -215,7 +215,8 @@ namespace UnityEngine
     // The controller asset is scene data: the host adds transitions, each a parameter and value
     // that lead to a state, held for a number of seconds (then back to "Idle") or, with 0 seconds,
     // for as long as the condition holds. The first transition in the table that holds and leads
-    // elsewhere is taken, once a frame after Update; a timed state runs out before another starts.
+    // elsewhere is taken, once a frame after Update. A transition earlier in the table than the
+    // current state's interrupts it; a later one waits until it is over.
     public class Animator : Behaviour
     {
         sealed class Transition
@@ -258,17 +259,13 @@ namespace UnityEngine
 
         internal void Tick(float deltaTime)
         {
-            if (current != null && current.seconds > 0f)
-            {
-                left -= deltaTime;
-                if (left > 1e-5f)
-                    return;
-                current = null;
-            }
-            else if (current != null && !Holds(current))
+            left -= deltaTime;
+            if (current != null && (current.seconds > 0f ? left <= 1e-5f : !Holds(current)))
                 current = null;
             foreach (Transition t in table)
             {
+                if (t == current)
+                    return;
                 if (t.state != State && Holds(t))
                 {
                     current = t.state == "Idle" ? null : t;
