@@ -182,7 +182,7 @@ public static class Scenes
 					f.SetValue(script, items);
 				}
 				else if (type == typeof(AudioSource))
-					f.SetValue(script, script.GetComponent<AudioSource>() ?? Add<AudioSource>(script.gameObject));
+					f.SetValue(script, script.GetComponent<AudioSource>() ?? script.gameObject.AddComponent<AudioSource>());
 				else if (type == typeof(GameObject) && f.Name.Contains("prefab"))
 				{
 					GameObject prefab = Engine.Asset(f.Name);
@@ -194,8 +194,6 @@ public static class Scenes
 			}
 		}
 	}
-
-	static T Add<T>(GameObject o) where T : Component, new() { return o.AddComponent<T>(); }
 
 	static object Placeholder(Type type, string name, bool asset)
 	{

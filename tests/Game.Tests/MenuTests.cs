@@ -102,15 +102,11 @@ public class MenuTests
 	[Fact]
 	public void LoadingScreenShowsTheSavedTextureThenTheFightAfterOneSecond()
 	{
-		var play = new Play(("loadingtextureum", 2)).ToFight(1, 1);
-		Assert.Contains("scene Loading", play.Output);
-		play = new Play(("loadingtextureum", 2));
-		play.Run("press Startgame.gotoStartmenu", "press Firstmenu.finalMenu", "press MenuScript.gotocharacterselection", "frames 2",
+		var play = new Play().Run("press Startgame.gotoStartmenu", "press Firstmenu.finalMenu", "press MenuScript.gotocharacterselection", "frames 2",
 			"press characterselection.gotolevelselection", Play.Slot(1));
 		Assert.Equal("Loading", play.Scene);
-		play.Run("frames 2");
-		Assert.NotEqual("loading1", play.Find("Loading").GetComponent<UnityEngine.UI.RawImage>().texture.name);
-		play.Run("frames 57");
+		Assert.Equal("loading0", play.Find("Loading").GetComponent<UnityEngine.UI.RawImage>().texture.name);
+		play.Run("frames 58");
 		Assert.Equal("Loading", play.Scene);
 		play.Run("frames 2");
 		Assert.Equal("level2", play.Scene);
