@@ -127,9 +127,8 @@ public partial class PlayerController : MonoBehaviour
             playerblockhold = false;
 
         }
-        // IsName compares the exact name, so only a state spelled "idle" resets
-        // counterforhiteffect.
-        if(animcontrolanimator.GetCurrentAnimatorStateInfo(0).IsName("idle"))
+        // Reaching "Idle" re-arms the hit effect for the next attack.
+        if(animcontrolanimator.GetCurrentAnimatorStateInfo(0).IsName("Idle"))
         {
             counterforhiteffect = 0;
         }

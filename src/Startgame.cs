@@ -57,7 +57,7 @@ public class Startgame : MonoBehaviour
 	public void resetgame()
 	{
 		// Erases every PlayerPrefs key: currency, unlock flags and stats. Default stats are
-		// written again the next time storingvalue.Start sees a zero attack.
+		// written again the next time storingvalue.Start finds no saved attack.
 		PlayerPrefs.DeleteAll();
 	}
 

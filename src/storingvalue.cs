@@ -93,12 +93,13 @@ public class storingvalue : MonoBehaviour {
 
 
 	/// <summary>
-	/// Writes default stats and then loads every saved value into the static fields.
+	/// Writes default stats for each character with no saved attack yet (a first start or a reset),
+	/// then loads every saved value into the static fields.
 	/// </summary>
 	void Start () {
 
 		//Asmodeus stat
-		if(Asmodeus_attack == 0)
+		if(PlayerPrefs.GetFloat("Asmodeus_attack") == 0)
 		{			
 			// Each character's three keys must match the key names used by the loads in Start and
 			// Update.
@@ -108,7 +109,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//Huron stat
-		if(Huron_attack == 0)
+		if(PlayerPrefs.GetFloat("Huron_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Huron_health",0.7f);
 			PlayerPrefs.SetFloat("Huron_attack",0.6f);
@@ -116,7 +117,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//sakti stat
-		if(Sakti_attack == 0)
+		if(PlayerPrefs.GetFloat("Sakti_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Sakti_health",0.8f);
 			PlayerPrefs.SetFloat("Sakti_attack",0.7f);
@@ -124,7 +125,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//Jaya stat
-		if(Jaya_attack == 0)
+		if(PlayerPrefs.GetFloat("Jaya_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Jaya_health",0.8f);
 			PlayerPrefs.SetFloat("Jaya_attack",0.7f);
@@ -133,7 +134,7 @@ public class storingvalue : MonoBehaviour {
 
 
 		//katya stat
-		if(katya_attack == 0)
+		if(PlayerPrefs.GetFloat("katya_attack") == 0)
 		{			
 			// katya, Ina and RaktaBiz get the lowest defaults, at 0.5 to 0.6.
 			PlayerPrefs.SetFloat("katya_health",0.5f);
@@ -142,7 +143,7 @@ public class storingvalue : MonoBehaviour {
 		}
 		
 		//ina stat
-		if(Ina_attack == 0)
+		if(PlayerPrefs.GetFloat("Ina_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Ina_health",0.5f);
 			PlayerPrefs.SetFloat("Ina_attack",0.6f);
@@ -150,7 +151,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//RaktaBiz stat
-		if(RaktaBiz_attack == 0)
+		if(PlayerPrefs.GetFloat("RaktaBiz_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("RaktaBiz_health",0.5f);
 			PlayerPrefs.SetFloat("RaktaBiz_attack",0.6f);
@@ -158,7 +159,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//Nishi stat
-		if(Nishi_attack == 0)
+		if(PlayerPrefs.GetFloat("Nishi_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Nishi_health",0.7f);
 			PlayerPrefs.SetFloat("Nishi_attack",0.6f);
@@ -166,7 +167,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//Trikutala stat
-		if(Trikutala_attack == 0)
+		if(PlayerPrefs.GetFloat("Trikutala_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Trikutala_health",0.8f);
 			PlayerPrefs.SetFloat("Trikutala_attack",0.7f);
@@ -174,7 +175,7 @@ public class storingvalue : MonoBehaviour {
 		}
 
 		//Tatoo stat
-		if(Tatoo_attack == 0)
+		if(PlayerPrefs.GetFloat("Tatoo_attack") == 0)
 		{			
 			PlayerPrefs.SetFloat("Tatoo_health",0.8f);
 			PlayerPrefs.SetFloat("Tatoo_attack",0.7f);
@@ -183,7 +184,7 @@ public class storingvalue : MonoBehaviour {
 
 
 		//Akahime stat
-		if(Akahime_attack == 0)
+		if(PlayerPrefs.GetFloat("Akahime_attack") == 0)
 		{			
 			// Akahime gets the highest defaults: 0.85 health and defence, 0.75 attack.
 			PlayerPrefs.SetFloat("Akahime_health",0.85f);

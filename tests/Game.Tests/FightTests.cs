@@ -39,6 +39,8 @@ public class FightTests
 		play.Run("press PlayerController.Attack1", "frames 40");
 		Assert.True(AiHealth.AiHealthnum < 1f);
 		Assert.Contains("sound playerpunch", play.Output);
+		play.Run("press PlayerController.Attack1");
+		Assert.True(play.Until(() => play.Shown("playerattackprefab(Clone)"), 30));
 		Assert.True(play.Until(() => PlayerHealth.PlayerHealthnum < 1f, 300));
 		Assert.Contains("sound enemupunch", play.Output);
 

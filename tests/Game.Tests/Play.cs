@@ -14,9 +14,13 @@ public sealed class Play
 	public readonly List<string> Output = new List<string>();
 	readonly Host host;
 
-	public Play(params (string key, object value)[] saved)
+	public Play(params (string key, object value)[] saved) : this(Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt"), saved)
 	{
-		string file = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
+	}
+
+	/// <summary>A fresh start on a PlayerPrefs file that an earlier run left.</summary>
+	public Play(string file, params (string key, object value)[] saved)
+	{
 		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", file);
 		foreach (Type type in typeof(storingvalue).Assembly.GetTypes())
 		{

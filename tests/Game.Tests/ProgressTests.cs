@@ -23,6 +23,20 @@ public class ProgressTests
 		Assert.Equal(99, storingvalue.totalcoin);
 		Assert.Equal(0.9f, storingvalue.Ina_attack);
 	}
+
+	[Fact]
+	public void UpgradeOutlastsARestartAndResetBringsTheDefaultsBack()
+	{
+		new Play(("totalcoin", 40000)).Run("press Startgame.gotoStartmenu", "press Firstmenu.finalMenu", "press MenuScript.gotostore", "frames 2", "press Store.upgradehealth", "frames 2");
+		var play = new Play(PlayerPrefs.FilePath).Run("press Startgame.gotoStartmenu", "press Firstmenu.finalMenu", "press MenuScript.gotostore", "frames 2");
+		Assert.Equal(0.6f, play.Fill("healthbar"), 4);
+		Assert.Equal(0.6f, PlayerPrefs.GetFloat("Ina_health"), 4);
+		Assert.Equal(25000, storingvalue.totalcoin);
+
+		play.Run("key Escape", "key Escape", "key Escape", "press Startgame.resetgame", "press Startgame.gotoStartmenu", "press Firstmenu.finalMenu");
+		Assert.Equal(0.5f, storingvalue.Ina_health);
+		Assert.Equal(0.85f, PlayerPrefs.GetFloat("Akahime_health"));
+	}
 }
 
 public class SelectionTests
