@@ -2095,9 +2095,9 @@ public partial class EnemyAI : MonoBehaviour {
 					PlayerHealth.PlayerHealthnum -= 0.001f;
 				}
 			}
-			// TatooAI is tested here by its own name, with the numbers used by the shared
-			// TrikutalaAI/TatooAI row in other branches.
-			if (gameObject.name == "TatooAI(Clone)") {
+			// TrikutalaAI and TatooAI share this table through the ||, with the numbers used by the
+			// shared TrikutalaAI/TatooAI row in other branches.
+			if (gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)") {
 				if (storingvalue.Tatoo_attack >= 0.4f && storingvalue.Tatoo_attack < 0.5f) {
 					PlayerHealth.PlayerHealthnum -= 0.00075f;
 				}
@@ -2300,9 +2300,9 @@ public partial class EnemyAI : MonoBehaviour {
 					PlayerHealth.PlayerHealthnum -= 0.001f;
 				}
 			}
-			// TatooAI has its own block here, with the same numbers as the AkahimeAI block below
-			// it.
-			if (gameObject.name == "TatooAI(Clone)") {
+			// TrikutalaAI and TatooAI share this block, with the same numbers as the AkahimeAI
+			// block below it.
+			if (gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)") {
 				if (storingvalue.Akahime_attack >= 0.4f && storingvalue.Akahime_attack < 0.5f) {
 					PlayerHealth.PlayerHealthnum -= 0.00075f;
 				}
