@@ -940,12 +940,12 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00065F;
                     }
 
-                    if (storingvalue.Ina_health >= 0.5F && storingvalue.Ina_health < 0.6F)
+                    if (storingvalue.Huron_health >= 0.5F && storingvalue.Huron_health < 0.6F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -3801,10 +3801,10 @@ public partial class EnemyAI : MonoBehaviour
 
 
 
-                // Unlike the earlier branches, this block tests only "TatooAI(Clone)", with no ||
-                // for a second name. The row is the HuronAI one: 0.0015, 0.0016, 0.0015, 0.0015,
+                // As in the earlier branches, TrikutalaAI and TatooAI share this block through ||.
+                // The row is the HuronAI one: 0.0015, 0.0016, 0.0015, 0.0015,
                 // 0.001 from the 0.5 tier up.
-                if (gameObject.name == "TatooAI(Clone)")
+                if (gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                 {
 
 
@@ -4175,9 +4175,9 @@ public partial class EnemyAI : MonoBehaviour
 
                 }
 
-                // As in the Tatoo player branch, this block tests only "TatooAI(Clone)". It uses
-                // the HuronAI row.
-                if (gameObject.name == "TatooAI(Clone)")
+                // As in the Tatoo player branch, TrikutalaAI and TatooAI share this block through
+                // ||. It uses the HuronAI row.
+                if (gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                 {
 
 
