@@ -2838,10 +2838,9 @@ public partial class EnemyAI : MonoBehaviour
                         PlayerHealth.PlayerHealthnum -= 1.000f / 1000.0f;
                     }
                 }
-                // Here the test names TatooAI alone. TrikutalaAI appears in no block under this
-                // player, so a TrikutalaAI strike on a TatooUser subtracts nothing, whatever the
-                // stat.
-                if (gameObject.name == "TatooAI(Clone)")
+                // TrikutalaAI and TatooAI share this block, as under the earlier players, with
+                // HuronAI's values.
+                if (gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                 {
                     if (storingvalue.Tatoo_attack >= 0.4f && storingvalue.Tatoo_attack < 0.5f)
                     {
@@ -3116,9 +3115,9 @@ public partial class EnemyAI : MonoBehaviour
                         PlayerHealth.PlayerHealthnum -= 1.000f / 1000.0f;
                     }
                 }
-                // Here the test names TatooAI alone. TrikutalaAI appears in no block under this
-                // player, so a TrikutalaAI strike on an AkahimeUser subtracts nothing.
-                if (gameObject.name == "TatooAI(Clone)")
+                // TrikutalaAI and TatooAI share this block, as under the earlier players, with
+                // HuronAI's values.
+                if (gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                 {
                     if (storingvalue.Akahime_attack >= 0.4f && storingvalue.Akahime_attack < 0.5f)
                     {
