@@ -711,8 +711,8 @@ public class Gamemanager : MonoBehaviour {
 
 
 
-			// The game only returns to normal speed while the match is undecided. After a win or
-			// loss, whatever time scale is current stays in place.
+			// The game returns to normal speed while the match is undecided. After a win or loss,
+			// the time scale is only restored when leaving the pause panel.
 			if (ispause == true) {
 				Time.timeScale = 0;
 				for (int i = 0; i <= 5; i++) {
@@ -725,6 +725,9 @@ public class Gamemanager : MonoBehaviour {
 				for (int i = 0; i <= 5; i++) {
 					touchcontrol [i].SetActive (true);
 				}
+				touchcontrol [6].SetActive (false);
+			} else if (touchcontrol [6].activeSelf) {
+				Time.timeScale = 1;
 				touchcontrol [6].SetActive (false);
 			}
 		}
@@ -963,6 +966,7 @@ public class Gamemanager : MonoBehaviour {
 			touchcontrol [12].SetActive (false);
 			// Marks the revive so a pending waittoDeafteatearn does not restart the offer.
 			isrevibeclicked = true;
+			reviveoptioncome = false;
 			iswin = false;
 			// Makes the next Update run the fight-start setup again, which also clears islose,
 			// iswin and ispause.
