@@ -1348,9 +1348,9 @@ public partial class PlayerController : MonoBehaviour
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.0007f; //Kayta
                 }
             }
-            // Under JayaUser, HuronAI has its own rising row, from 0.00055 to 0.0006. The last
-            // five defenders below use a shared 0.00037 and 0.00034 row instead.
-            if (this.enemy.gameObject.name == "HuronAI(Clone)")
+            // Under JayaUser, HuronAI and InaAI share a rising row, from 0.00055 to 0.0006. The
+            // last five defenders below use a shared 0.00037 and 0.00034 row instead.
+            if (this.enemy.gameObject.name == "HuronAI(Clone)" || this.enemy.gameObject.name == "InaAI(Clone)")
             {
                 if (storingvalue.Jaya_attack >= 0f && storingvalue.Jaya_attack < 0.5f)
                 {
