@@ -1398,8 +1398,8 @@ public partial class PlayerController : MonoBehaviour {
 			        AiHealth.AiHealthnum-=0.00070f;
 				} 
       }
-		 // Against HuronAI: 0.00055, 0.00056, 0.00057, 0.00057, 0.00058, 0.00060 by band.
-		 if(enemy.gameObject.name=="HuronAI(Clone)")
+		 // Against HuronAI and InaAI: 0.00055, 0.00056, 0.00057, 0.00057, 0.00058, 0.00060 by band.
+		 if(enemy.gameObject.name=="HuronAI(Clone)" || enemy.gameObject.name=="InaAI(Clone)")
 		 {
               if(storingvalue.Jaya_attack>=0 && storingvalue.Jaya_attack<.50f)
 			    {
