@@ -2896,9 +2896,9 @@ public partial class EnemyAI : MonoBehaviour
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                      }
                  }
-                // This block tests TatooAI(Clone) alone, not the pair used in the earlier
-                // branches, and it holds the HuronAI numbers.
-                if(gameObject.name == "TatooAI(Clone)")
+                // TrikutalaAI and TatooAI share this block, as in the earlier branches, and it
+                // holds the HuronAI numbers.
+                if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
                    if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
                      {
@@ -3185,9 +3185,9 @@ public partial class EnemyAI : MonoBehaviour
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                      }
                  }
-                // As in the TatooUser branch, this block tests TatooAI(Clone) alone and holds the
-                // HuronAI numbers.
-                if(gameObject.name == "TatooAI(Clone)")
+                // As in the TatooUser branch, TrikutalaAI and TatooAI share this block, which
+                // holds the HuronAI numbers.
+                if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
                    if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
                      {
