@@ -1337,10 +1337,9 @@ public partial class PlayerController : MonoBehaviour {
 		}
 		else if (this.gameObject.name == "JayaUser(Clone)")
 		{
-			// Jaya fighter, level from Jaya_attack. The JayaAI, KaytaAI, HuronAI and AsmodeusAI
-			// tests are separate ifs, and the rest chain off AsmodeusAI. The enemy has one name,
-			// so at most one block runs. InaAI(Clone) is not among the names tested here, so it
-			// loses nothing to this fighter.
+			// Jaya fighter, level from Jaya_attack. The JayaAI, KaytaAI, HuronAI/InaAI and
+			// AsmodeusAI tests are separate ifs, and the rest chain off AsmodeusAI. The enemy has
+			// one name, so at most one block runs.
 			if (enemy.gameObject.name == "JayaAI(Clone)")
 			{
 				if (storingvalue.Jaya_attack >= 0 && storingvalue.Jaya_attack < 0.5f)
@@ -1397,10 +1396,10 @@ public partial class PlayerController : MonoBehaviour {
 					AiHealth.AiHealthnum -= 0.0007f;
 				}
 			}
-			// HuronAI has its own rising table here: 0.00055, 0.00056, 0.00057, 0.00057, 0.00058,
-			// 0.0006. These values are higher than the 0.00037/0.00034 used for the later
+			// HuronAI and InaAI share a rising table here: 0.00055, 0.00056, 0.00057, 0.00057,
+			// 0.00058, 0.0006. These values are higher than the 0.00037/0.00034 used for the later
 			// opponents.
-			if (enemy.gameObject.name == "HuronAI(Clone)")
+			if (enemy.gameObject.name == "HuronAI(Clone)" || enemy.gameObject.name == "InaAI(Clone)")
 			{
 				if (storingvalue.Jaya_attack >= 0 && storingvalue.Jaya_attack < 0.5f)
 				{
