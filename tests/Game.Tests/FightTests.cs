@@ -98,6 +98,24 @@ public class FightTests
 	}
 
 	[Fact]
+	public void EveryAttackTakesHealthWhateverThePairing()
+	{
+		var play = Fight(5, 3, ("levelunlockednum", 2));
+		Assert.True(play.Shown("InaAI(Clone)"));
+		// Chest, belly and mouth in turn, each with its own table.
+		foreach (string attack in new[] { "Attack1", "Attack1", "Attack2" })
+		{
+			float before = AiHealth.AiHealthnum;
+			play.Run("press PlayerController." + attack, "frames 40");
+			Assert.True(AiHealth.AiHealthnum < before, attack);
+		}
+
+		play = Fight(10, 9, ("levelunlockednum", 8), ("characterTatoo_Unlock", "TatooUnlocked"));
+		Assert.True(play.Shown("TrikutalaAI(Clone)"));
+		Assert.True(play.Until(() => PlayerHealth.PlayerHealthnum < 1f, 300));
+	}
+
+	[Fact]
 	public void BlockedHitsTakeLessHealth()
 	{
 		var play = Fight(1, 1);
@@ -122,6 +140,11 @@ public class FightTests
 		Assert.True(Gamemanager.reviveoptioncome);
 		play.Run("frames 120");
 		Assert.Equal("8", play.Text("revivecountdowntext"));
+		// A pause holds the offer, and resuming lets it run on.
+		play.Run("press Gamemanager.gotopause", "frames 60", "press Gamemanager.gotoresume", "frames 60");
+		Assert.Equal(1f, Time.timeScale);
+		Assert.False(play.Shown("touchcontrol6"));
+		Assert.Equal("7", play.Text("revivecountdowntext"));
 
 		play.Run("press Gamemanager.Againplay", "frames 1");
 		Assert.Equal(1, PlayerPrefs.GetInt("totalbluestone"));
@@ -129,6 +152,8 @@ public class FightTests
 		Assert.Equal(1f, PlayerHealth.PlayerHealthnum);
 		Assert.False(Lost(play));
 		Assert.True(play.Shown("touchcontrol0"));
+		play.Run("frames 120");
+		Assert.Equal("7", play.Text("revivecountdowntext"));
 
 		// Two piles of one each pay one stone apiece; with none left the revive goes to the store.
 		Assert.True(play.Until(() => Lost(play), 3 * Minute));
