@@ -146,7 +146,7 @@ public class Store : MonoBehaviour
     void Update()
     {
         // Set every frame so the device screen does not dim while the shop is open.
-        Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
         totalwhitestone.text = storingvalue.totalwhitestone.ToString();
         totalbluestone.text = storingvalue.totalbluestone.ToString();
