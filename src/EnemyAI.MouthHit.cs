@@ -590,7 +590,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -627,7 +627,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -665,7 +665,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -701,7 +701,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -741,7 +741,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -782,7 +782,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -823,7 +823,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.4F)
+                    if (storingvalue.Ina_health >= 0.4F && storingvalue.Ina_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -976,7 +976,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -1012,7 +1012,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -1048,7 +1048,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -1084,7 +1084,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1122,7 +1122,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1162,7 +1162,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1201,7 +1201,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.4F)
+                    if (storingvalue.Huron_health >= 0.4F && storingvalue.Huron_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1355,7 +1355,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -1391,7 +1391,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -1429,7 +1429,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -1465,7 +1465,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1505,7 +1505,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1545,7 +1545,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1584,7 +1584,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.4F)
+                    if (storingvalue.Asmodeus_health >= 0.4F && storingvalue.Asmodeus_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1739,7 +1739,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -1775,7 +1775,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -1811,7 +1811,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -1847,7 +1847,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1884,7 +1884,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1924,7 +1924,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -1963,7 +1963,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.4F)
+                    if (storingvalue.Jaya_health >= 0.4F && storingvalue.Jaya_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2115,7 +2115,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -2151,7 +2151,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -2187,7 +2187,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -2223,7 +2223,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2260,7 +2260,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2300,7 +2300,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2339,7 +2339,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.4F)
+                    if (storingvalue.Sakti_health >= 0.4F && storingvalue.Sakti_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2493,7 +2493,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -2529,7 +2529,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -2565,7 +2565,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -2601,7 +2601,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2638,7 +2638,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2678,7 +2678,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2717,7 +2717,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.4F)
+                    if (storingvalue.RaktaBiz_health >= 0.4F && storingvalue.RaktaBiz_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -2870,7 +2870,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -2906,7 +2906,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -2942,7 +2942,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -2978,7 +2978,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3016,7 +3016,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3056,7 +3056,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3095,7 +3095,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.4F)
+                    if (storingvalue.Nishi_health >= 0.4F && storingvalue.Nishi_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3247,7 +3247,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -3283,7 +3283,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -3319,7 +3319,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -3355,7 +3355,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3392,7 +3392,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3432,7 +3432,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3471,7 +3471,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.4F)
+                    if (storingvalue.Trikutala_health >= 0.4F && storingvalue.Trikutala_health < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3622,7 +3622,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -3658,7 +3658,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -3694,7 +3694,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -3730,7 +3730,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3767,7 +3767,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3808,7 +3808,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3847,7 +3847,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.4F)
+                    if (storingvalue.Tatoo_attack >= 0.4F && storingvalue.Tatoo_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -3998,7 +3998,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00095F;
                     }
@@ -4034,7 +4034,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.001F;
                     }
@@ -4070,7 +4070,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.0015F;
                     }
@@ -4106,7 +4106,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -4143,7 +4143,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -4181,7 +4181,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }
@@ -4220,7 +4220,7 @@ public partial class EnemyAI : MonoBehaviour
                 {
 
 
-                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.4F)
+                    if (storingvalue.Akahime_attack >= 0.4F && storingvalue.Akahime_attack < 0.5F)
                     {
                         PlayerHealth.PlayerHealthnum -= 0.00075F;
                     }

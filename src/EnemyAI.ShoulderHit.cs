@@ -438,7 +438,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.00075 from 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -467,7 +467,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.00065. Each step up from 0.7 lowers the hit.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -496,7 +496,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.001 from 0.9. Example: 0.65 takes 0.0014 per hit, 715 hits to remove 1.0.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -525,7 +525,7 @@ public partial class EnemyAI : MonoBehaviour
                 // up to 0.9 and 0.001 from 0.9. The 0.6 bracket is the only one above 0.0015.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -553,7 +553,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -582,7 +582,7 @@ public partial class EnemyAI : MonoBehaviour
                 // this player.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -611,7 +611,7 @@ public partial class EnemyAI : MonoBehaviour
                 // identical numbers, and each must be edited on its own.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.4f)
+                   if(storingvalue.Ina_health >=0.4f && storingvalue.Ina_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -732,7 +732,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -761,7 +761,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -790,7 +790,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.9. Example: 0.85 removes 0.0013 per hit, 770 hits to remove 1.0.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -820,7 +820,7 @@ public partial class EnemyAI : MonoBehaviour
                 // in this branch.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -848,7 +848,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -876,7 +876,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -904,7 +904,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers as well.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.4f)
+                   if(storingvalue.Huron_health >=0.4f && storingvalue.Huron_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1024,7 +1024,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -1053,7 +1053,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward. A stat of 0.95 takes 0.00065, 1539 hits to remove 1.0.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -1082,7 +1082,7 @@ public partial class EnemyAI : MonoBehaviour
                 // and 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -1111,7 +1111,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1139,7 +1139,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1167,7 +1167,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1196,7 +1196,7 @@ public partial class EnemyAI : MonoBehaviour
                 // remove 1.0.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.4f)
+                   if(storingvalue.Asmodeus_health >=0.4f && storingvalue.Asmodeus_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1314,7 +1314,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -1343,7 +1343,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -1372,7 +1372,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.001 from 0.9. A stat of 0.55 takes 0.0014, 715 hits to remove 1.0.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -1401,7 +1401,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.5 upward.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1429,7 +1429,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1457,7 +1457,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1485,7 +1485,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.4f)
+                   if(storingvalue.Jaya_health >=0.4f && storingvalue.Jaya_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1603,7 +1603,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -1632,7 +1632,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -1661,7 +1661,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -1690,7 +1690,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.5 upward. A stat of 0.95 takes 0.001, 1000 hits to remove 1.0.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1718,7 +1718,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1746,7 +1746,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1774,7 +1774,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.4f)
+                   if(storingvalue.Sakti_health >=0.4f && storingvalue.Sakti_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -1891,7 +1891,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -1920,7 +1920,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -1949,7 +1949,7 @@ public partial class EnemyAI : MonoBehaviour
                 // and 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -1978,7 +1978,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2006,7 +2006,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2034,7 +2034,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2062,7 +2062,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.4f)
+                   if(storingvalue.RaktaBiz_health >=0.4f && storingvalue.RaktaBiz_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2179,7 +2179,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9. A stat of 1.0 takes 0.00075, 1334 hits to remove 1.0.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -2208,7 +2208,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -2237,7 +2237,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -2266,7 +2266,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.5 upward.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2294,7 +2294,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2322,7 +2322,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2350,7 +2350,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.4f)
+                   if(storingvalue.Nishi_health >=0.4f && storingvalue.Nishi_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2467,7 +2467,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -2496,7 +2496,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward. A stat of 0.75 takes 0.00095, 1053 hits to remove 1.0.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -2525,7 +2525,7 @@ public partial class EnemyAI : MonoBehaviour
                 // and 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -2554,7 +2554,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2582,7 +2582,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2610,7 +2610,7 @@ public partial class EnemyAI : MonoBehaviour
                 // TrikutalaAI and TatooAI share the HuronAI numbers through the ||.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2638,7 +2638,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.4f)
+                   if(storingvalue.Trikutala_health >=0.4f && storingvalue.Trikutala_health <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2756,7 +2756,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -2785,7 +2785,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -2814,7 +2814,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -2843,7 +2843,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.5 upward. A stat of 0.7 takes 0.0015, 667 hits to remove 1.0.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2871,7 +2871,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2900,7 +2900,7 @@ public partial class EnemyAI : MonoBehaviour
                 // holds the HuronAI numbers.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -2928,7 +2928,7 @@ public partial class EnemyAI : MonoBehaviour
                 // AkahimeAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.4f)
+                   if(storingvalue.Tatoo_attack >=0.4f && storingvalue.Tatoo_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -3045,7 +3045,7 @@ public partial class EnemyAI : MonoBehaviour
                 // 0.9.
                 if(gameObject.name == "AsmodeusAI(Clone)")
                 {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00095f;
                     } 
@@ -3074,7 +3074,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "SaktiAI(Clone)")
                 {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.001f;
                     } 
@@ -3103,7 +3103,7 @@ public partial class EnemyAI : MonoBehaviour
                 // and 0.001 from 0.9.
                 if(gameObject.name == "RaktaBizAI(Clone)")
                  {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.0015f;
                     } 
@@ -3132,7 +3132,7 @@ public partial class EnemyAI : MonoBehaviour
                 // from 0.5 upward.
                 if(gameObject.name == "HuronAI(Clone)")
                  {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -3160,7 +3160,7 @@ public partial class EnemyAI : MonoBehaviour
                 // NishiAI copies the HuronAI numbers for this player.
                 if(gameObject.name == "NishiAI(Clone)")
                  {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -3189,7 +3189,7 @@ public partial class EnemyAI : MonoBehaviour
                 // holds the HuronAI numbers.
                 if(gameObject.name == "TrikutalaAI(Clone)" || gameObject.name == "TatooAI(Clone)")
                  {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
@@ -3218,7 +3218,7 @@ public partial class EnemyAI : MonoBehaviour
                 // removes 0.001 per hit.
                 if(gameObject.name == "AkahimeAI(Clone)")
                  {
-                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.4f)
+                   if(storingvalue.Akahime_attack >=0.4f && storingvalue.Akahime_attack <0.5f)
                      {
                         PlayerHealth.PlayerHealthnum -= 0.00075f;
                     } 
