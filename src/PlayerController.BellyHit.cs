@@ -3108,297 +3108,297 @@ public partial class PlayerController : MonoBehaviour
             // These rows match the RaktaBizUser block row for row.
             if (this.enemy.gameObject.name == "JayaAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00085f; //Jaya
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00085f; //Jaya
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00085f; //Jaya
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00095f; //Jaya
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.001f; //Jaya
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.0015f; //Jaya
                 }
             }
             if (this.enemy.gameObject.name == "KaytaAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00065f; //Kayta
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00065f; //Kayta
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00066f; //Kayta
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00066f; //Kayta
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00067f; //Kayta
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00067f; //Kayta
                 }
             }
             if (this.enemy.gameObject.name == "InaAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00055f; //Ina
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00055f; //Ina
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00056f; //Ina
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00056f; //Ina
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00056f; //Ina
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00058f; //Ina
                 }
             }
             if (this.enemy.gameObject.name == "AsmodeusAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00045f; //Asmodeus
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00046f; //Asmodeus
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00046f; //Asmodeus
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00047f; //Asmodeus
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00047f; //Asmodeus
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00048f; //Asmodeus
                 }
             }
             if (this.enemy.gameObject.name == "SaktiAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.0004f; //Sakti
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00041f; //Sakti
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00042f; //Sakti
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00042f; //Sakti
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00044f; //Sakti
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.0005f; //Sakti
                 }
             }
             if (this.enemy.gameObject.name == "RaktaBizAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Rakta
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Rakta
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Rakta
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Rakta
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Rakta
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Rakta
                 }
             }
             else if (this.enemy.gameObject.name == "HuronAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Huron
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Huron
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Huron
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Huron
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Huron
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Huron
                 }
             }
             else if (this.enemy.gameObject.name == "NishiAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Nishi
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Nishi
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Nishi
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Nishi
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Nishi
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Nishi
                 }
             }
             else if (this.enemy.gameObject.name == "TrikutalaAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Trikutala
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Trikutala
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Trikutala
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Trikutala
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Trikutala
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Trikutala
                 }
             }
             else if (this.enemy.gameObject.name == "TatooAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Tatoo
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Tatoo
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Tatoo
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Tatoo
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Tatoo
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Tatoo
                 }
             }
             else if (this.enemy.gameObject.name == "AkahimeAI(Clone)")
             {
-                if (storingvalue.Tatoo_attack >= 0f && storingvalue.Tatoo_attack < 0.5f)
+                if (storingvalue.Akahime_attack >= 0f && storingvalue.Akahime_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Akahime
                 }
-                if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+                if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Akahime
                 }
-                if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+                if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Akahime
                 }
-                if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+                if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00037f; //Akahime
                 }
-                if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+                if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Akahime
                 }
-                if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+                if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum = AiHealth.AiHealthnum - 0.00034f; //Akahime
                 }

@@ -3181,27 +3181,27 @@ public partial class PlayerController : MonoBehaviour {
 			// band.
 			if (enemy.gameObject.name == "JayaAI(Clone)")
 			{
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00085f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00085f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00085f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00095f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.001f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.0015f;
 				}
@@ -3209,27 +3209,27 @@ public partial class PlayerController : MonoBehaviour {
 			if (enemy.gameObject.name == "KaytaAI(Clone)")
 			{
 				// KaytaAI table: 0.00065, 0.00065, 0.00066, 0.00066, 0.00067, 0.00067.
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00065f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00065f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00066f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00066f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00067f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00067f;
 				}
@@ -3237,27 +3237,27 @@ public partial class PlayerController : MonoBehaviour {
 			if (enemy.gameObject.name == "InaAI(Clone)")
 			{
 				// InaAI table: 0.00055, 0.00055, 0.00056, 0.00056, 0.00056, 0.00058.
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00055f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00055f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00056f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00056f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00056f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00058f;
 				}
@@ -3265,27 +3265,27 @@ public partial class PlayerController : MonoBehaviour {
 			if (enemy.gameObject.name == "AsmodeusAI(Clone)")
 			{
 				// AsmodeusAI table: 0.00045, 0.00046, 0.00046, 0.00047, 0.00047, 0.00048.
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00045f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00046f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00046f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00047f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00047f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00048f;
 				}
@@ -3293,27 +3293,27 @@ public partial class PlayerController : MonoBehaviour {
 			if (enemy.gameObject.name == "SaktiAI(Clone)")
 			{
 				// SaktiAI table: 0.0004, 0.00041, 0.00042, 0.00042, 0.00044, 0.0005.
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.0004f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00041f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00042f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00042f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00044f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.0005f;
 				}
@@ -3321,162 +3321,162 @@ public partial class PlayerController : MonoBehaviour {
 			if (enemy.gameObject.name == "RaktaBizAI(Clone)")
 			{
 				// From here to AkahimeAI: 0.00037 below 0.8, 0.00034 from 0.8 to 1.5.
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
 			}
 			else if (enemy.gameObject.name == "HuronAI(Clone)")
 			{
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
 			}
 			else if (enemy.gameObject.name == "NishiAI(Clone)")
 			{
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
 			}
 			else if (enemy.gameObject.name == "TrikutalaAI(Clone)")
 			{
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
 			}
 			else if (enemy.gameObject.name == "TatooAI(Clone)")
 			{
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
 			}
 			else if (enemy.gameObject.name == "AkahimeAI(Clone)")
 			{
-				if (storingvalue.Tatoo_attack >= 0 && storingvalue.Tatoo_attack < 0.5f)
+				if (storingvalue.Akahime_attack >= 0 && storingvalue.Akahime_attack < 0.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.5f && storingvalue.Tatoo_attack < 0.6f)
+				if (storingvalue.Akahime_attack >= 0.5f && storingvalue.Akahime_attack < 0.6f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.6f && storingvalue.Tatoo_attack < 0.7f)
+				if (storingvalue.Akahime_attack >= 0.6f && storingvalue.Akahime_attack < 0.7f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.7f && storingvalue.Tatoo_attack < 0.8f)
+				if (storingvalue.Akahime_attack >= 0.7f && storingvalue.Akahime_attack < 0.8f)
 				{
 					AiHealth.AiHealthnum -= 0.00037f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.8f && storingvalue.Tatoo_attack < 0.9f)
+				if (storingvalue.Akahime_attack >= 0.8f && storingvalue.Akahime_attack < 0.9f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}
-				if (storingvalue.Tatoo_attack >= 0.9f && storingvalue.Tatoo_attack <= 1.5f)
+				if (storingvalue.Akahime_attack >= 0.9f && storingvalue.Akahime_attack <= 1.5f)
 				{
 					AiHealth.AiHealthnum -= 0.00034f;
 				}

@@ -3221,27 +3221,27 @@ public partial class PlayerController : MonoBehaviour {
                  // Shared JayaAI table: 0.00085 below 0.70, 0.00095, 0.001 and 0.00150.
                  if(enemy.gameObject.name=="JayaAI(Clone)")
 		 {
-			if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+			if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			{
 			AiHealth.AiHealthnum-=0.00085f;
 			}
-			if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			{
 			AiHealth.AiHealthnum-=0.00085f;
 			}
-			if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			{
 			AiHealth.AiHealthnum-=0.00085f;
 			}
-			if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			{
 			AiHealth.AiHealthnum-=0.00095f;
 			}
-			if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			{
 			AiHealth.AiHealthnum-=0.001f;
 			}
-			if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			{
 			AiHealth.AiHealthnum-=0.00150f;
 			}
@@ -3249,27 +3249,27 @@ public partial class PlayerController : MonoBehaviour {
 		 // Against KaytaAI: 0.00065, 0.00065, 0.00066, 0.00066, 0.00067, 0.00067 by band.
 		 if(enemy.gameObject.name=="KaytaAI(Clone)")
 		 {
-              if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+              if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00065f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00065f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00066f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00066f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00067f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00067f;
 				} 
@@ -3277,27 +3277,27 @@ public partial class PlayerController : MonoBehaviour {
 		 // Against InaAI: 0.00055, 0.00055, 0.00056, 0.00056, 0.00056, 0.00058 by band.
 		 if(enemy.gameObject.name=="InaAI(Clone)")
 		 {
-              if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+              if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00055f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00055f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00056f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00056f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00056f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00058f;
 				} 
@@ -3305,27 +3305,27 @@ public partial class PlayerController : MonoBehaviour {
 		 // Against AsmodeusAI: 0.00045, 0.00046, 0.00046, 0.00047, 0.00047, 0.00048 by band.
 		 if(enemy.gameObject.name=="AsmodeusAI(Clone)")
 		 {
-              if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+              if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00045f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00046f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00046f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00047f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00047f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00048f;
 				} 
@@ -3333,27 +3333,27 @@ public partial class PlayerController : MonoBehaviour {
       // Against SaktiAI: 0.00040, 0.00041, 0.00042, 0.00042, 0.00044 and 0.00050 from 0.90.
       if(enemy.gameObject.name=="SaktiAI(Clone)")
       {
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00040f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00041f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00042f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00042f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00044f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00050f;
 				} 
@@ -3361,27 +3361,27 @@ public partial class PlayerController : MonoBehaviour {
       // Against RaktaBizAI: 0.00037 below 0.80 and 0.00034 from 0.80.
       if(enemy.gameObject.name=="RaktaBizAI(Clone)")
       {
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 				} 
@@ -3389,27 +3389,27 @@ public partial class PlayerController : MonoBehaviour {
       else if(enemy.gameObject.name=="HuronAI(Clone)")
       {
           // Against HuronAI: 0.00037 below 0.80 and 0.00034 from 0.80.
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 				} 
@@ -3417,27 +3417,27 @@ public partial class PlayerController : MonoBehaviour {
       else if(enemy.gameObject.name=="NishiAI(Clone)")
       {
           // Against NishiAI: 0.00037 below 0.80 and 0.00034 from 0.80.
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 				} 
@@ -3445,27 +3445,27 @@ public partial class PlayerController : MonoBehaviour {
        else if(enemy.gameObject.name=="TrikutalaAI(Clone)")
       {
           // Against TrikutalaAI: 0.00037 below 0.80 and 0.00034 from 0.80.
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 				} 
@@ -3473,27 +3473,27 @@ public partial class PlayerController : MonoBehaviour {
       else if(enemy.gameObject.name=="TatooAI(Clone)")
       {
           // Against TatooAI: 0.00037 below 0.80 and 0.00034 from 0.80.
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 				} 
@@ -3501,27 +3501,27 @@ public partial class PlayerController : MonoBehaviour {
       else if(enemy.gameObject.name=="AkahimeAI(Clone)")
       {
           // Against AkahimeAI: 0.00037 below 0.80 and 0.00034 from 0.80.
-          if(storingvalue.Tatoo_attack>=0 && storingvalue.Tatoo_attack<.50f)
+          if(storingvalue.Akahime_attack>=0 && storingvalue.Akahime_attack<.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.50f && storingvalue.Tatoo_attack<.60f)
+			    if(storingvalue.Akahime_attack>=.50f && storingvalue.Akahime_attack<.60f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.60f && storingvalue.Tatoo_attack<.70f)
+			    if(storingvalue.Akahime_attack>=.60f && storingvalue.Akahime_attack<.70f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.70f && storingvalue.Tatoo_attack<.80f)
+			    if(storingvalue.Akahime_attack>=.70f && storingvalue.Akahime_attack<.80f)
 			    {
 			        AiHealth.AiHealthnum-=0.00037f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.80f && storingvalue.Tatoo_attack<.90f)
+			    if(storingvalue.Akahime_attack>=.80f && storingvalue.Akahime_attack<.90f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 			    }
-			    if(storingvalue.Tatoo_attack>=.90f && storingvalue.Tatoo_attack<=1.50f)
+			    if(storingvalue.Akahime_attack>=.90f && storingvalue.Akahime_attack<=1.50f)
 			    {
 			        AiHealth.AiHealthnum-=0.00034f;
 				} 
