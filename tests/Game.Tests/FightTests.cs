@@ -97,22 +97,44 @@ public class FightTests
 		Assert.Equal(5, PlayerPrefs.GetInt("levelunlockednum"));
 	}
 
+	// Chest, belly and mouth in turn, each with its own table: what each takes off the AI bar.
+	static float[] Attacks(Play play) => new[] { "Attack1", "Attack1", "Attack2" }.Select(attack =>
+	{
+		float before = AiHealth.AiHealthnum;
+		play.Run("press PlayerController." + attack, "frames 40");
+		return before - AiHealth.AiHealthnum;
+	}).ToArray();
+
 	[Fact]
 	public void EveryAttackTakesHealthWhateverThePairing()
 	{
 		var play = Fight(5, 3, ("levelunlockednum", 2));
 		Assert.True(play.Shown("InaAI(Clone)"));
-		// Chest, belly and mouth in turn, each with its own table.
-		foreach (string attack in new[] { "Attack1", "Attack1", "Attack2" })
-		{
-			float before = AiHealth.AiHealthnum;
-			play.Run("press PlayerController." + attack, "frames 40");
-			Assert.True(AiHealth.AiHealthnum < before, attack);
-		}
+		Assert.All(Attacks(play), taken => Assert.True(taken > 0f));
 
 		play = Fight(10, 9, ("levelunlockednum", 8), ("characterTatoo_Unlock", "TatooUnlocked"));
 		Assert.True(play.Shown("TrikutalaAI(Clone)"));
 		Assert.True(play.Until(() => PlayerHealth.PlayerHealthnum < 1f, 300));
+
+		// Akahime's own bought attack, not Tatoo's, sets her damage.
+		float[] standard = Attacks(Fight(11, 1, ("characterAkahime_Unlock", "AkahimeUnlocked")));
+		play = Fight(11, 1, ("characterAkahime_Unlock", "AkahimeUnlocked"));
+		PlayerPrefs.SetFloat("Akahime_attack", 0.95f);
+		float[] upgraded = Attacks(play);
+		for (int i = 0; i < 3; i++)
+			Assert.True(upgraded[i] > standard[i], upgraded[i] + " vs " + standard[i]);
+
+		// A stat in the 0.4 tier takes the shoulder and mouth hits too.
+		play = Fight(1, 4, ("levelunlockednum", 3));
+		PlayerPrefs.SetFloat("Ina_health", 0.45f);
+		Animator ai = play.Find("AsmodeusAI(Clone)").GetComponent<Animator>();
+		foreach (string attack in new[] { "L_shoulderattack", "MouthAttack" })
+		{
+			Assert.True(play.Until(() => ai.State == attack, 300));
+			float before = PlayerHealth.PlayerHealthnum;
+			Assert.True(play.Until(() => ai.State != attack, 60));
+			Assert.True(PlayerHealth.PlayerHealthnum < before, attack);
+		}
 	}
 
 	[Fact]
